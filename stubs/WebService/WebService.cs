@@ -42,6 +42,9 @@ namespace WebService
                 operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
                 operation.Behaviors.Add(new KnownTypesSerializerBehavior(operation));
             }
+            // Mono turns every FaultException that a service throws into an internal fault unless the
+            // exception's details are included: include them, so the client sees the fault's message.
+            host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Open();
             return host;
         }

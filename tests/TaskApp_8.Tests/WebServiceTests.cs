@@ -80,8 +80,8 @@ public class WebServiceTests
     {
         using (var service = new StandIn())
         {
-            Assert.Throws<FaultException>(() => service.Client.GetUsers("1001", "KEY-1002"));
-            Assert.Throws<FaultException>(() => service.Client.GetTaskConditions(StandIn.User, "bo-pw"));
+            Assert.Contains("PDA connection key", Assert.ThrowsAny<FaultException>(() => service.Client.GetUsers("1001", "KEY-1002")).Message);
+            Assert.Contains("wrong password", Assert.ThrowsAny<FaultException>(() => service.Client.GetTaskConditions(StandIn.User, "bo-pw")).Message);
         }
     }
 
