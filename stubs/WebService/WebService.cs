@@ -101,9 +101,16 @@ namespace WebService
             return Convert.ToInt64(item.GetType().GetProperty("ID").GetValue(item, null));
         }
 
-        long NewTaskID()
+        // The next ID for items of type T: one above the highest that the service holds.
+        long NewID<T>()
         {
-            return data.Tasks.Select(t => t.ID).DefaultIfEmpty(0).Max() + 1;
+            return HeldItems().OfType<T>().Select(item => IdOf(item)).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        void AddTask(XmlTask task)
+        {
+            task.ID = NewID<XmlTask>();
+            data.Tasks = data.Tasks.Concat(new[] { task }).ToArray();
         }
 
         public CleanUpResponse CleanUp(CleanUpRequest request)
@@ -202,10 +209,7 @@ namespace WebService
             foreach (var task in body.taskList)
             {
                 if (!Replace(task))
-                {
-                    task.ID = NewTaskID();
-                    data.Tasks = data.Tasks.Concat(new[] { task }).ToArray();
-                }
+                    AddTask(task);
                 stored.Add(task.ID);
             }
             return new SendTasksResponse(new SendTasksResponseBody(stored));
@@ -239,7 +243,7 @@ namespace WebService
                 product.Quantity = body.quantity;
             else
                 task.TaskProducts = products.Concat(new[] { new XmlTaskProduct {
-                    ID = HeldItems().OfType<XmlTaskProduct>().Select(p => p.ID).DefaultIfEmpty(0).Max() + 1,
+                    ID = NewID<XmlTaskProduct>(),
                     TaskLink = task.ID, Barcode = body.barcode, ProductID = body.productID, Quantity = body.quantity } }).ToArray();
             return new UpdateTaskProductResponse(new UpdateTaskProductResponseBody(true));
         }
@@ -252,7 +256,7 @@ namespace WebService
             if (task == null)
                 return new AddTaskCommentResponse(new AddTaskCommentResponseBody(false));
             task.TaskComments = (task.TaskComments ?? new XmlTaskComment[0]).Concat(new[] { new XmlTaskComment {
-                ID = HeldItems().OfType<XmlTaskComment>().Select(c => c.ID).DefaultIfEmpty(0).Max() + 1,
+                ID = NewID<XmlTaskComment>(),
                 TaskLink = task.ID, Comment = body.taskComment, CreatedByLink = body.createdByLink, Created = body.created } }).ToArray();
             return new AddTaskCommentResponse(new AddTaskCommentResponseBody(true));
         }
@@ -278,11 +282,11 @@ namespace WebService
             CheckUser(body.userID, body.userPassword);
             var now = DateTime.Now;
             var task = new XmlTask {
-                ID = NewTaskID(), LocationLink = body.locationLink, ServiceLink = body.serviceLink,
+                LocationLink = body.locationLink, ServiceLink = body.serviceLink,
                 Subject = body.subject, Description = body.description, CreatedByLink = body.createdByLink,
                 StatusOnQmobile = QmobileStatus.New, Created = now, Changed = now, RequestedDeadlineFromDate = now,
                 SupplierUserLink = body.userID };
-            data.Tasks = data.Tasks.Concat(new[] { task }).ToArray();
+            AddTask(task);
             return new CreateTaskResponse(new CreateTaskResponseBody(task.ID));
         }
 
