@@ -19,7 +19,7 @@ public  static class XmlSerialize
     public static byte[] SerializeToBytes(object obj)
     {
         using( var ms = new MemoryStream())
-        using(var writer = new XmlTextWriter(ms, new UTF8Encoding()))
+        using(var writer = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(), NewLineHandling = NewLineHandling.Entitize }))
         {
             // The runtime type is used rather than the declared one, so a derived instance is
             // written with the derived type's shape. A null object throws here.
@@ -33,7 +33,7 @@ public  static class XmlSerialize
     public static void SerializeToFile(string path,object obj)
     {
         using( var ms = new MemoryStream())
-        using(var writer = new XmlTextWriter(ms, new UTF8Encoding()))
+        using(var writer = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(), NewLineHandling = NewLineHandling.Entitize }))
         {
             var serializer = new XmlSerializer(obj.GetType());
             serializer.Serialize(writer, obj);

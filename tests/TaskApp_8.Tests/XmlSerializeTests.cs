@@ -16,7 +16,7 @@ public class XmlSerializeTests
             RequestedDeadlineFromDate = new DateTime(2026, 12, 1, 8, 0, 0),
             Company = new XmlCompany { ID = 7, Number = "C-7", Name = "North Ltd" },
             SubTaskList = new[] { new XmlSubTask { ID = 1, TaskLink = 42, Comment = "first", Checked = true } },
-            TaskComments = new[] { new XmlTaskComment { ID = 3, TaskLink = 42, Comment = "on site" } },
+            TaskComments = new[] { new XmlTaskComment { ID = 3, TaskLink = 42, Comment = "on site\r\nback at noon" } },
         };
     }
 
