@@ -265,7 +265,8 @@ namespace WebService
         {
             var body = request.Body;
             CheckUser(body.userID, body.userPassword);
-            var task = FindTask(body.taskLink);
+            // A status that QmobileStatus does not name can't be sent back by GetTasks: refuse it.
+            var task = Enum.IsDefined(typeof(QmobileStatus), body.newStatus) ? FindTask(body.taskLink) : null;
             if (task != null)
             {
                 task.StatusOnQmobile = (QmobileStatus)body.newStatus;

@@ -190,6 +190,8 @@ public class WebServiceTests
             Assert.Equal(done, task.Changed);
             Assert.Equal(2, task.ChangedByLink);
             Assert.False(service.Client.UpdateTaskStatus(StandIn.User, StandIn.Password, 99, (int)QmobileStatus.Done, done, 2, 3));
+            Assert.False(service.Client.UpdateTaskStatus(StandIn.User, StandIn.Password, 1, 42, done, 2, 1));
+            Assert.Equal(QmobileStatus.Done, service.Task(1).StatusOnQmobile);
         }
     }
 
