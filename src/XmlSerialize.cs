@@ -12,6 +12,8 @@ using System.IO;
 
 public  static class XmlSerialize
 {
+    // UTF-8, and line breaks written as character references so that CR LF reads back unchanged.
+    static readonly XmlWriterSettings WriterSettings = new XmlWriterSettings { Encoding = new UTF8Encoding(), NewLineHandling = NewLineHandling.Entitize };
     public static string Serialize(object obj)
     {
         return ConvertToString(SerializeToBytes(obj));
@@ -19,7 +21,7 @@ public  static class XmlSerialize
     public static byte[] SerializeToBytes(object obj)
     {
         using( var ms = new MemoryStream())
-        using(var writer = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(), NewLineHandling = NewLineHandling.Entitize }))
+        using(var writer = XmlWriter.Create(ms, WriterSettings))
         {
             // The runtime type is used rather than the declared one, so a derived instance is
             // written with the derived type's shape. A null object throws here.
@@ -33,7 +35,7 @@ public  static class XmlSerialize
     public static void SerializeToFile(string path,object obj)
     {
         using( var ms = new MemoryStream())
-        using(var writer = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(), NewLineHandling = NewLineHandling.Entitize }))
+        using(var writer = XmlWriter.Create(ms, WriterSettings))
         {
             var serializer = new XmlSerializer(obj.GetType());
             serializer.Serialize(writer, obj);
